@@ -1,0 +1,4 @@
+[System.Serializable]
+public class sc_car2 : UnityEngine.MonoBehaviour
+{
+}
