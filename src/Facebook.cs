@@ -1,5 +1,3 @@
-using UnityScript.Lang;
-
 using System;
 using UnityEngine;
 [System.Serializable]
@@ -29,7 +27,7 @@ public class Facebook : MonoBehaviour
     public static void AutoResize (int screenWidth, int screenHeight)
     {
         // Axes scale separately, so aspect may stretch: 960×480 gives (2, 1.5).
-        Vector2 resizeRatio = new Vector2((UnityBuiltins.parseFloat(Screen.width) / UnityBuiltins.parseFloat(screenWidth)), (UnityBuiltins.parseFloat(Screen.height) / UnityBuiltins.parseFloat(screenHeight)));
+        Vector2 resizeRatio = new Vector2((float)Screen.width / screenWidth, (float)Screen.height / screenHeight);
         GUI.matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(resizeRatio.x, resizeRatio.y, 1f));
     }
 }
